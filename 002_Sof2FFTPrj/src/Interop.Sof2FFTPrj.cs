@@ -65,4 +65,23 @@ namespace Sof2FFTPrj
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		void PaintSpec();
 	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("E271CFF8-E5D9-43D9-AD5C-517384E32FD2")]
+	[global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+	public interface __Sof2FFT
+	{
+	}
+
+	[global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+	public interface __Sof2FFT_Event
+	{
+	}
+
+	[global::System.Runtime.InteropServices.ComImportAttribute()]
+	[global::System.Runtime.InteropServices.GuidAttribute("DE739D72-9796-4916-9507-AB27B6FCF839")]
+	[global::System.Runtime.InteropServices.CoClassAttribute(typeof(global::Sof2FFTPrj.Sof2FFTClass))]
+	public interface Sof2FFT : global::Sof2FFTPrj._Sof2FFT, global::Sof2FFTPrj.__Sof2FFT_Event
+	{
+	}
 }
